@@ -1,0 +1,408 @@
+namespace Efi {
+	public struct Special {
+
+	/// <summary>
+	/// Evaluates a Kelvin-Bessel function for every pairing of scalar and matrix arguments. Any
+	/// other argument kind raises, with code 1 for the first argument and code 2 for the second.
+	/// </summary>
+	public static object Bei(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.fl(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.eg(aNum, bMat);
+				}
+				else {
+					// When a is a number, any non-numeric, non-matrix b is reported as argument 2.
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.ef(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.fo(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				// When a is neither kind, it is reported first and b is never inspected.
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			// This is null only when a raise did not throw, because every valid pairing assigns
+			// result.
+			return result;
+		}
+
+	/// <summary>
+	/// Same four-way dispatch as Bei, for the companion Kelvin-Bessel function.
+	/// </summary>
+	public static object Ber(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.fp(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.ei(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.eh(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.fs(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// All argument type checks for this function happen in the callee, since this method
+	/// dispatches nothing itself.
+	/// </summary>
+	public static object Fhyper(object a, object b, object c, object d) {
+			return Module1.eb(a, b, c, d);
+		}
+
+	/// <summary>
+	/// A missing b selects the one-argument gamma form; any non-null b selects the two-argument
+	/// form, dispatched on both kinds.
+	/// </summary>
+	public static object Gamma(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			// This must be tested before b is cast; otherwise a null b would fall through to the
+			// argument-2 error.
+			if (b == null) {
+				if ((object) aNum != null) {
+					result = Module1.ft(aNum);
+				}
+				else if ((object) aMat != null) {
+					result = Module1.fu(aMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+				}
+				// Returning here keeps the one-argument path from reaching the two-argument checks
+				// below.
+				return result;
+			}
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.fv(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.ek(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.ej(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.fy(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// Hermite polynomial, using the same scalar and matrix dispatch and the same error codes as
+	/// Bei.
+	/// </summary>
+	public static object Her(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.fz(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.em(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.el(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.gc(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// The three-argument incomplete beta function does its own kind checks in the callee.
+	/// </summary>
+	public static object Ibeta(object a, object b, object c) {
+			return Module1.ec(a, b, c);
+		}
+
+	/// <summary>
+	/// Incomplete gamma function, dispatched on both argument kinds like Bei.
+	/// </summary>
+	public static object Igamma(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.gd(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.eo(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.en(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.gg(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// The four-argument Jacobi function does all of its validation in the callee.
+	/// </summary>
+	public static object Jac(object a, object b, object c, object d) {
+			return Module1.ed(a, b, c, d);
+		}
+
+	/// <summary>
+	/// Laguerre polynomial, using the same pairing dispatch as the other two-argument functions.
+	/// </summary>
+	public static object Lag(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.gh(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.eq(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.ep(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.gk(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// Legendre polynomial, using the same pairing dispatch as the other two-argument functions.
+	/// </summary>
+	public static object Leg(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.gl(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.es(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.er(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.go(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// Log-gamma takes one argument, so only code 1 can be raised.
+	/// </summary>
+	public static object LnGamma(object a) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			if ((object) aNum != null) {
+				result = Module1.gp(aNum);
+			}
+			else if ((object) aMat != null) {
+				result = Module1.gq(aMat);
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// The three-argument hypergeometric function is validated in the callee.
+	/// </summary>
+	public static object Mhyper(object a, object b, object c) {
+			return Module1.ee(a, b, c);
+		}
+
+	/// <summary>
+	/// Chebyshev polynomial of the first kind, dispatched on both argument kinds.
+	/// </summary>
+	public static object Tcheb(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.gr(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.eu(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.et(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.gu(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// Chebyshev polynomial of the second kind, dispatched on both argument kinds.
+	/// </summary>
+	public static object Ucheb(object a, object b) {
+			object result = null;
+			Mcd.NumVal aNum = a as Mcd.NumVal;
+			Mcd.MatVal aMat = a as Mcd.MatVal;
+			Mcd.NumVal bNum = b as Mcd.NumVal;
+			Mcd.MatVal bMat = b as Mcd.MatVal;
+			if ((object) aNum != null) {
+				if ((object) bNum != null) {
+					result = Module1.gv(aNum, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.ew(aNum, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else if ((object) aMat != null) {
+				if ((object) bNum != null) {
+					result = Module1.ev(aMat, bNum);
+				}
+				else if ((object) bMat != null) {
+					result = Module1.gy(aMat, bMat);
+				}
+				else {
+					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+				}
+			}
+			else {
+				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+			}
+			return result;
+		}
+	}
+}

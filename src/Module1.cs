@@ -1,0 +1,209 @@
+using Mcd;
+
+internal partial class Module1 {
+
+	/// <summary>
+	/// Applies a binary special function cell by cell over two matrices, dispatching each pair of
+	/// cells by kind: number with number, number with vector, vector with number, or matrix with
+	/// matrix. The result takes its shape from a alone, so b must have at least as many rows and
+	/// columns as a.
+	/// </summary>
+	internal static Mcd.MatVal tx(Mcd.MatVal a, Mcd.MatVal b) {
+			int rows = a.Data.m_rows;
+			int cols = a.Data.m_cols;
+			Mcd.MatVal result = new Mcd.MatVal(rows, cols);
+			for (int col = 0; col < cols; col++) {
+				for (int row = 0; row < rows; row++) {
+					// The right cell is fetched before the left; both are read before any kind
+					// check, so a bad cell in b is only reported once its left partner has been
+					// classified.
+					object right = b.get___nd4735e3a265e16eee03f5971(row, col);
+					object left = a.get___nd4735e3a265e16eee03f5971(row, col);
+					object value;
+					Mcd.NumVal leftNum = left as Mcd.NumVal;
+					if ((object) leftNum != null) {
+						Mcd.NumVal rightNum = right as Mcd.NumVal;
+						if ((object) rightNum != null) {
+							// Both cells are plain numbers, so the scalar form is used directly.
+							value = sk(leftNum, rightNum);
+						}
+						else {
+							Mcd.MatVal rightMat = right as Mcd.MatVal;
+							if ((object) rightMat == null) {
+								// Code 1 marks the right argument as the offending one; the partly
+								// filled result is returned only so the method has a value after
+								// raising.
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								return result;
+							}
+							// A matrix cell paired with a number must be a single column; a wider
+							// nested matrix is rejected here.
+							if (rightMat.Data.m_cols != 1) {
+								Mpl.Run.AppException.Raise("must be vector", 2u);
+								return result;
+							}
+							// The vector is passed first and the number second, the reverse of the
+							// cell order, so the callee's argument order must stay in step with
+							// this call.
+							value = hs(rightMat, leftNum);
+						}
+					}
+					else {
+						Mcd.MatVal leftMat = left as Mcd.MatVal;
+						if ((object) leftMat == null) {
+							// Code 2 is used for a bad left cell, which is the reverse of the code
+							// given for a bad right cell above.
+							Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+							return result;
+						}
+						Mcd.NumVal rightNum = right as Mcd.NumVal;
+						if ((object) rightNum != null) {
+							// Only the left matrix is checked for being a column here; when both
+							// cells are matrices, neither is checked for shape.
+							if (leftMat.Data.m_cols != 1) {
+								Mpl.Run.AppException.Raise("must be vector", 2u);
+								return result;
+							}
+							value = ox(leftMat, rightNum);
+						}
+						else {
+							Mcd.MatVal rightMat = right as Mcd.MatVal;
+							if ((object) rightMat == null) {
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								return result;
+							}
+							// Both cells are nested matrices, so the recursive matrix-by-matrix
+							// form handles them.
+							value = sl(leftMat, rightMat);
+						}
+					}
+					// Every cell is written exactly once, because each path that fails returns
+					// before reaching this point.
+					result.set___nd4735e3a265e16eee03f5971(row, col, value);
+				}
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// Same cell-by-cell dispatch as tx, but for a second function; the error codes, the
+	/// column-vector checks and the argument order of each branch match tx.
+	/// </summary>
+	internal static Mcd.MatVal ub(Mcd.MatVal a, Mcd.MatVal b) {
+			int rows = a.Data.m_rows;
+			int cols = a.Data.m_cols;
+			Mcd.MatVal result = new Mcd.MatVal(rows, cols);
+			for (int col = 0; col < cols; col++) {
+				for (int row = 0; row < rows; row++) {
+					object right = b.get___nd4735e3a265e16eee03f5971(row, col);
+					object left = a.get___nd4735e3a265e16eee03f5971(row, col);
+					object value;
+					Mcd.NumVal leftNum = left as Mcd.NumVal;
+					if ((object) leftNum != null) {
+						Mcd.NumVal rightNum = right as Mcd.NumVal;
+						if ((object) rightNum != null) {
+							value = sm(leftNum, rightNum);
+						}
+						else {
+							Mcd.MatVal rightMat = right as Mcd.MatVal;
+							if ((object) rightMat == null) {
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								return result;
+							}
+							if (rightMat.Data.m_cols != 1) {
+								Mpl.Run.AppException.Raise("must be vector", 2u);
+								return result;
+							}
+							value = hv(rightMat, leftNum);
+						}
+					}
+					else {
+						Mcd.MatVal leftMat = left as Mcd.MatVal;
+						if ((object) leftMat == null) {
+							Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+							return result;
+						}
+						Mcd.NumVal rightNum = right as Mcd.NumVal;
+						if ((object) rightNum != null) {
+							if (leftMat.Data.m_cols != 1) {
+								Mpl.Run.AppException.Raise("must be vector", 2u);
+								return result;
+							}
+							value = oz(leftMat, rightNum);
+						}
+						else {
+							Mcd.MatVal rightMat = right as Mcd.MatVal;
+							if ((object) rightMat == null) {
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								return result;
+							}
+							value = sn(leftMat, rightMat);
+						}
+					}
+					result.set___nd4735e3a265e16eee03f5971(row, col, value);
+				}
+			}
+			return result;
+		}
+
+	/// <summary>
+	/// Same cell-by-cell dispatch as tx for a third function, with the same shape rule that b is
+	/// indexed using a's dimensions.
+	/// </summary>
+	internal static Mcd.MatVal uf(Mcd.MatVal a, Mcd.MatVal b) {
+			int rows = a.Data.m_rows;
+			int cols = a.Data.m_cols;
+			Mcd.MatVal result = new Mcd.MatVal(rows, cols);
+			for (int col = 0; col < cols; col++) {
+				for (int row = 0; row < rows; row++) {
+					object right = b.get___nd4735e3a265e16eee03f5971(row, col);
+					object left = a.get___nd4735e3a265e16eee03f5971(row, col);
+					object value;
+					Mcd.NumVal leftNum = left as Mcd.NumVal;
+					if ((object) leftNum != null) {
+						Mcd.NumVal rightNum = right as Mcd.NumVal;
+						if ((object) rightNum != null) {
+							value = so(leftNum, rightNum);
+						}
+						else {
+							Mcd.MatVal rightMat = right as Mcd.MatVal;
+							if ((object) rightMat == null) {
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								return result;
+							}
+							if (rightMat.Data.m_cols != 1) {
+								Mpl.Run.AppException.Raise("must be vector", 2u);
+								return result;
+							}
+							value = hy(rightMat, leftNum);
+						}
+					}
+					else {
+						Mcd.MatVal leftMat = left as Mcd.MatVal;
+						if ((object) leftMat == null) {
+							Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+							return result;
+						}
+						Mcd.NumVal rightNum = right as Mcd.NumVal;
+						if ((object) rightNum != null) {
+							if (leftMat.Data.m_cols != 1) {
+								Mpl.Run.AppException.Raise("must be vector", 2u);
+								return result;
+							}
+							value = pb(leftMat, rightNum);
+						}
+						else {
+							Mcd.MatVal rightMat = right as Mcd.MatVal;
+							if ((object) rightMat == null) {
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								return result;
+							}
+							value = sp(leftMat, rightMat);
+						}
+					}
+					result.set___nd4735e3a265e16eee03f5971(row, col, value);
+				}
+			}
+			return result;
+		}
+}
