@@ -30,10 +30,10 @@ internal partial class Module1 {
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
 							if ((object) rightMat == null) {
-								// Code 1 marks the right argument as the offending one; the partly
+								// Code 2 marks the right argument as the offending one; the partly
 								// filled result is returned only so the method has a value after
 								// raising.
-								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
 							// A matrix cell paired with a number must be a single column; a wider
@@ -51,9 +51,8 @@ internal partial class Module1 {
 					else {
 						Mcd.MatVal leftMat = left as Mcd.MatVal;
 						if ((object) leftMat == null) {
-							// Code 2 is used for a bad left cell, which is the reverse of the code
-							// given for a bad right cell above.
-							Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+							// Code 1 marks the left argument as the offending one.
+							Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
 							return result;
 						}
 						Mcd.NumVal rightNum = right as Mcd.NumVal;
@@ -61,7 +60,7 @@ internal partial class Module1 {
 							// Only the left matrix is checked for being a column here; when both
 							// cells are matrices, neither is checked for shape.
 							if (leftMat.Data.m_cols != 1) {
-								Mpl.Run.AppException.Raise("must be vector", 2u);
+								Mpl.Run.AppException.Raise("must be vector", 1u);
 								return result;
 							}
 							value = ox(leftMat, rightNum);
@@ -69,7 +68,7 @@ internal partial class Module1 {
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
 							if ((object) rightMat == null) {
-								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
 							// Both cells are nested matrices, so the recursive matrix-by-matrix
@@ -107,7 +106,7 @@ internal partial class Module1 {
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
 							if ((object) rightMat == null) {
-								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
 							if (rightMat.Data.m_cols != 1) {
@@ -120,13 +119,13 @@ internal partial class Module1 {
 					else {
 						Mcd.MatVal leftMat = left as Mcd.MatVal;
 						if ((object) leftMat == null) {
-							Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+							Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
 							return result;
 						}
 						Mcd.NumVal rightNum = right as Mcd.NumVal;
 						if ((object) rightNum != null) {
 							if (leftMat.Data.m_cols != 1) {
-								Mpl.Run.AppException.Raise("must be vector", 2u);
+								Mpl.Run.AppException.Raise("must be vector", 1u);
 								return result;
 							}
 							value = oz(leftMat, rightNum);
@@ -134,7 +133,7 @@ internal partial class Module1 {
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
 							if ((object) rightMat == null) {
-								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
 							value = sn(leftMat, rightMat);
@@ -168,7 +167,7 @@ internal partial class Module1 {
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
 							if ((object) rightMat == null) {
-								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
 							if (rightMat.Data.m_cols != 1) {
@@ -181,13 +180,13 @@ internal partial class Module1 {
 					else {
 						Mcd.MatVal leftMat = left as Mcd.MatVal;
 						if ((object) leftMat == null) {
-							Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
+							Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
 							return result;
 						}
 						Mcd.NumVal rightNum = right as Mcd.NumVal;
 						if ((object) rightNum != null) {
 							if (leftMat.Data.m_cols != 1) {
-								Mpl.Run.AppException.Raise("must be vector", 2u);
+								Mpl.Run.AppException.Raise("must be vector", 1u);
 								return result;
 							}
 							value = pb(leftMat, rightNum);
@@ -195,7 +194,7 @@ internal partial class Module1 {
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
 							if ((object) rightMat == null) {
-								Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
+								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
 							value = sp(leftMat, rightMat);

@@ -149,6 +149,15 @@ public class SpecialTests {
 	}
 
 	[Fact]
+	public void BadNestedCellsAreReportedWithTheirOwnArgumentNumbers() {
+		Mcd.MatVal wide = M(new object[] { 1.0, 2.0 });
+		Raises("must be a scalar or a vector", 2u, () => Efi.Special.Bei(M(new object[] { 1.0 }), M(new object[] { "x" })));
+		Raises("must be a scalar or a vector", 1u, () => Efi.Special.Bei(M(new object[] { "x" }), M(new object[] { 1.0 })));
+		Raises("must be vector", 1u, () => Efi.Special.Bei(M(new object[] { wide }), M(new object[] { 1.0 })));
+		Raises("must be a scalar or a vector", 2u, () => Efi.Special.Bei(M(new object[] { V(1) }), M(new object[] { "x" })));
+	}
+
+	[Fact]
 	public void DegreesMustBeNonnegativeIntegers() {
 		Raises("must be a nonnegative integer", 1u, () => Efi.Special.Lag(N(1.5), N(1)));
 		Raises("must be a nonnegative integer", 1u, () => Efi.Special.Her(V(2, -1), N(1)));
