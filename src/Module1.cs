@@ -8,7 +8,7 @@ internal partial class Module1 {
 	/// matrix. The result takes its shape from a alone, so b must have at least as many rows and
 	/// columns as a.
 	/// </summary>
-	internal static Mcd.MatVal tx(Mcd.MatVal a, Mcd.MatVal b) {
+	internal static Mcd.MatVal BeiByCell(Mcd.MatVal a, Mcd.MatVal b) {
 			int rows = a.Data.m_rows;
 			int cols = a.Data.m_cols;
 			Mcd.MatVal result = new Mcd.MatVal(rows, cols);
@@ -25,7 +25,7 @@ internal partial class Module1 {
 						Mcd.NumVal rightNum = right as Mcd.NumVal;
 						if ((object) rightNum != null) {
 							// Both cells are plain numbers, so the scalar form is used directly.
-							value = sk(leftNum, rightNum);
+							value = Bei(leftNum, rightNum);
 						}
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
@@ -45,7 +45,7 @@ internal partial class Module1 {
 							// The vector is passed first and the number second, the reverse of the
 							// cell order, so the callee's argument order must stay in step with
 							// this call.
-							value = hs(rightMat, leftNum);
+							value = BeiVectorFirst(rightMat, leftNum);
 						}
 					}
 					else {
@@ -63,7 +63,7 @@ internal partial class Module1 {
 								Mpl.Run.AppException.Raise("must be vector", 1u);
 								return result;
 							}
-							value = ox(leftMat, rightNum);
+							value = Bei(leftMat, rightNum);
 						}
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
@@ -73,7 +73,7 @@ internal partial class Module1 {
 							}
 							// Both cells are nested matrices, so the recursive matrix-by-matrix
 							// form handles them.
-							value = sl(leftMat, rightMat);
+							value = Bei(leftMat, rightMat);
 						}
 					}
 					// Every cell is written exactly once, because each path that fails returns
@@ -85,10 +85,10 @@ internal partial class Module1 {
 		}
 
 	/// <summary>
-	/// Same cell-by-cell dispatch as tx, but for a second function; the error codes, the
-	/// column-vector checks and the argument order of each branch match tx.
+	/// Same cell-by-cell dispatch as BeiByCell, but for Ber; the error codes, the
+	/// column-vector checks and the argument order of each branch match BeiByCell.
 	/// </summary>
-	internal static Mcd.MatVal ub(Mcd.MatVal a, Mcd.MatVal b) {
+	internal static Mcd.MatVal BerByCell(Mcd.MatVal a, Mcd.MatVal b) {
 			int rows = a.Data.m_rows;
 			int cols = a.Data.m_cols;
 			Mcd.MatVal result = new Mcd.MatVal(rows, cols);
@@ -101,7 +101,7 @@ internal partial class Module1 {
 					if ((object) leftNum != null) {
 						Mcd.NumVal rightNum = right as Mcd.NumVal;
 						if ((object) rightNum != null) {
-							value = sm(leftNum, rightNum);
+							value = Ber(leftNum, rightNum);
 						}
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
@@ -113,7 +113,7 @@ internal partial class Module1 {
 								Mpl.Run.AppException.Raise("must be vector", 2u);
 								return result;
 							}
-							value = hv(rightMat, leftNum);
+							value = BerVectorFirst(rightMat, leftNum);
 						}
 					}
 					else {
@@ -128,7 +128,7 @@ internal partial class Module1 {
 								Mpl.Run.AppException.Raise("must be vector", 1u);
 								return result;
 							}
-							value = oz(leftMat, rightNum);
+							value = Ber(leftMat, rightNum);
 						}
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
@@ -136,7 +136,7 @@ internal partial class Module1 {
 								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
-							value = sn(leftMat, rightMat);
+							value = Ber(leftMat, rightMat);
 						}
 					}
 					result.set___nd4735e3a265e16eee03f5971(row, col, value);
@@ -146,10 +146,10 @@ internal partial class Module1 {
 		}
 
 	/// <summary>
-	/// Same cell-by-cell dispatch as tx for a third function, with the same shape rule that b is
+	/// Same cell-by-cell dispatch as BeiByCell for Gamma, with the same shape rule that b is
 	/// indexed using a's dimensions.
 	/// </summary>
-	internal static Mcd.MatVal uf(Mcd.MatVal a, Mcd.MatVal b) {
+	internal static Mcd.MatVal GammaByCell(Mcd.MatVal a, Mcd.MatVal b) {
 			int rows = a.Data.m_rows;
 			int cols = a.Data.m_cols;
 			Mcd.MatVal result = new Mcd.MatVal(rows, cols);
@@ -162,7 +162,7 @@ internal partial class Module1 {
 					if ((object) leftNum != null) {
 						Mcd.NumVal rightNum = right as Mcd.NumVal;
 						if ((object) rightNum != null) {
-							value = so(leftNum, rightNum);
+							value = Gamma(leftNum, rightNum);
 						}
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
@@ -174,7 +174,7 @@ internal partial class Module1 {
 								Mpl.Run.AppException.Raise("must be vector", 2u);
 								return result;
 							}
-							value = hy(rightMat, leftNum);
+							value = GammaVectorFirst(rightMat, leftNum);
 						}
 					}
 					else {
@@ -189,7 +189,7 @@ internal partial class Module1 {
 								Mpl.Run.AppException.Raise("must be vector", 1u);
 								return result;
 							}
-							value = pb(leftMat, rightNum);
+							value = Gamma(leftMat, rightNum);
 						}
 						else {
 							Mcd.MatVal rightMat = right as Mcd.MatVal;
@@ -197,7 +197,7 @@ internal partial class Module1 {
 								Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
 								return result;
 							}
-							value = sp(leftMat, rightMat);
+							value = Gamma(leftMat, rightMat);
 						}
 					}
 					result.set___nd4735e3a265e16eee03f5971(row, col, value);

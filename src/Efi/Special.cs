@@ -13,10 +13,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.fl(aNum, bNum);
+					result = Module1.Bei(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.eg(aNum, bMat);
+					result = Module1.Bei(aNum, bMat);
 				}
 				else {
 					// When a is a number, any non-numeric, non-matrix b is reported as argument 2.
@@ -25,10 +25,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.ef(aMat, bNum);
+					result = Module1.Bei(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.fo(aMat, bMat);
+					result = Module1.Bei(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -54,10 +54,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.fp(aNum, bNum);
+					result = Module1.Ber(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.ei(aNum, bMat);
+					result = Module1.Ber(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -65,10 +65,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.eh(aMat, bNum);
+					result = Module1.Ber(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.fs(aMat, bMat);
+					result = Module1.Ber(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -100,10 +100,10 @@ namespace Efi {
 			// argument-2 error.
 			if (b == null) {
 				if ((object) aNum != null) {
-					result = Module1.ft(aNum);
+					result = Module1.Gamma(aNum);
 				}
 				else if ((object) aMat != null) {
-					result = Module1.fu(aMat);
+					result = Module1.Gamma(aMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
@@ -116,10 +116,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.fv(aNum, bNum);
+					result = Module1.Gamma(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.ek(aNum, bMat);
+					result = Module1.Gamma(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -127,10 +127,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.ej(aMat, bNum);
+					result = Module1.Gamma(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.fy(aMat, bMat);
+					result = Module1.Gamma(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
