@@ -85,7 +85,7 @@ namespace Efi {
 	/// dispatches nothing itself.
 	/// </summary>
 	public static object Fhyper(object a, object b, object c, object d) {
-			return Module1.eb(a, b, c, d);
+			return Module1.Fhyper(a, b, c, d);
 		}
 
 	/// <summary>
@@ -154,10 +154,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.fz(aNum, bNum);
+					result = Module1.Her(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.em(aNum, bMat);
+					result = Module1.Her(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -165,10 +165,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.el(aMat, bNum);
+					result = Module1.Her(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.gc(aMat, bMat);
+					result = Module1.Her(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -184,7 +184,7 @@ namespace Efi {
 	/// The three-argument incomplete beta function does its own kind checks in the callee.
 	/// </summary>
 	public static object Ibeta(object a, object b, object c) {
-			return Module1.ec(a, b, c);
+			return Module1.Ibeta(a, b, c);
 		}
 
 	/// <summary>
@@ -198,10 +198,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.gd(aNum, bNum);
+					result = Module1.Igamma(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.eo(aNum, bMat);
+					result = Module1.Igamma(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -209,10 +209,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.en(aMat, bNum);
+					result = Module1.Igamma(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.gg(aMat, bMat);
+					result = Module1.Igamma(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -228,7 +228,7 @@ namespace Efi {
 	/// The four-argument Jacobi function does all of its validation in the callee.
 	/// </summary>
 	public static object Jac(object a, object b, object c, object d) {
-			return Module1.ed(a, b, c, d);
+			return Module1.Jac(a, b, c, d);
 		}
 
 	/// <summary>
@@ -242,10 +242,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.gh(aNum, bNum);
+					result = Module1.Lag(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.eq(aNum, bMat);
+					result = Module1.Lag(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -253,10 +253,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.ep(aMat, bNum);
+					result = Module1.Lag(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.gk(aMat, bMat);
+					result = Module1.Lag(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -279,10 +279,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.gl(aNum, bNum);
+					result = Module1.Leg(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.es(aNum, bMat);
+					result = Module1.Leg(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -290,10 +290,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.er(aMat, bNum);
+					result = Module1.Leg(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.go(aMat, bMat);
+					result = Module1.Leg(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -313,10 +313,10 @@ namespace Efi {
 			Mcd.NumVal aNum = a as Mcd.NumVal;
 			Mcd.MatVal aMat = a as Mcd.MatVal;
 			if ((object) aNum != null) {
-				result = Module1.gp(aNum);
+				result = Module1.LnGamma(aNum);
 			}
 			else if ((object) aMat != null) {
-				result = Module1.gq(aMat);
+				result = Module1.LnGamma(aMat);
 			}
 			else {
 				Mpl.Run.AppException.Raise("must be a scalar or a vector", 1u);
@@ -328,7 +328,7 @@ namespace Efi {
 	/// The three-argument hypergeometric function is validated in the callee.
 	/// </summary>
 	public static object Mhyper(object a, object b, object c) {
-			return Module1.ee(a, b, c);
+			return Module1.Mhyper(a, b, c);
 		}
 
 	/// <summary>
@@ -342,10 +342,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.gr(aNum, bNum);
+					result = Module1.Tcheb(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.eu(aNum, bMat);
+					result = Module1.Tcheb(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -353,10 +353,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.et(aMat, bNum);
+					result = Module1.Tcheb(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.gu(aMat, bMat);
+					result = Module1.Tcheb(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -379,10 +379,10 @@ namespace Efi {
 			Mcd.MatVal bMat = b as Mcd.MatVal;
 			if ((object) aNum != null) {
 				if ((object) bNum != null) {
-					result = Module1.gv(aNum, bNum);
+					result = Module1.Ucheb(aNum, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.ew(aNum, bMat);
+					result = Module1.Ucheb(aNum, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
@@ -390,10 +390,10 @@ namespace Efi {
 			}
 			else if ((object) aMat != null) {
 				if ((object) bNum != null) {
-					result = Module1.ev(aMat, bNum);
+					result = Module1.Ucheb(aMat, bNum);
 				}
 				else if ((object) bMat != null) {
-					result = Module1.gy(aMat, bMat);
+					result = Module1.Ucheb(aMat, bMat);
 				}
 				else {
 					Mpl.Run.AppException.Raise("must be a scalar or a vector", 2u);
